@@ -1,0 +1,69 @@
+using System;
+using System.Windows.Forms;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Microsoft.Win32;
+#pragma warning disable 1591
+
+namespace TCPILib
+{
+	/// <summary>
+	/// Each DispId must match the type library, because dual-interface calls can be dispatched by
+	/// that id. Keep the ids unchanged when renaming or reordering members.
+	/// </summary>
+	[ComImport]
+	[Guid("1EBF45CD-9567-48FA-8B2C-C520EFA87037")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+	public interface IWMEncTC
+	{
+		/// <summary>
+		/// InternalCall members have no managed body. The runtime forwards each call to the COM
+		/// object.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+		void SetSpeedup(double __MIDL_0011);
+		/// <summary>
+		/// Results come back through the ref parameter rather than a return value, so the caller
+		/// passes a variable to be filled.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+		void GetActualSpeedup(ref double __MIDL_0012);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+		void GetTargetSpeedup(ref double __MIDL_0013);
+		/// <summary>
+		/// The switch is an int rather than a bool, so the value reaches COM exactly as passed.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+		void PauseRemoveOn(int __MIDL_0014);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+		void IsPauseRemoveOn(ref int __MIDL_0015);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
+		void SetLogResultPath([MarshalAs(UnmanagedType.BStr)] string __MIDL_0016);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
+		void GetLogResultPath([MarshalAs(UnmanagedType.BStr)] ref string __MIDL_0017);
+	}
+	
+	/// <summary>
+	/// This ComImport class repeats the interface members with the same DispIds. Creating it with
+	/// new instantiates the COM class by this Guid.
+	/// </summary>
+	[ComImport, Guid("B8581355-E098-494C-9772-4E13FCA57627"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	public class TcpiObjClass : IWMEncTC, TcpiObj
+	{
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
+		public extern virtual void SetSpeedup(double __MIDL_0011);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
+		public extern virtual void GetActualSpeedup(ref double __MIDL_0012);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
+		public extern virtual void GetTargetSpeedup(ref double __MIDL_0013);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
+		public extern virtual void PauseRemoveOn(int __MIDL_0014);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
+		public extern virtual void IsPauseRemoveOn(ref int __MIDL_0015);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
+		public extern virtual void SetLogResultPath([MarshalAs(UnmanagedType.BStr)] string __MIDL_0016);
+		[MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
+		public extern virtual void GetLogResultPath([MarshalAs(UnmanagedType.BStr)] ref string __MIDL_0017);
+	}
+}
+#pragma warning restore 1591
