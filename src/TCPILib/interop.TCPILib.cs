@@ -44,6 +44,16 @@ namespace TCPILib
 	}
 	
 	/// <summary>
+	/// The coclass interface: creating it with new creates TcpiObjClass.
+	/// </summary>
+	[ComImport]
+	[Guid("1EBF45CD-9567-48FA-8B2C-C520EFA87037")]
+	[CoClass(typeof(TcpiObjClass))]
+	public interface TcpiObj : IWMEncTC
+	{
+	}
+	
+	/// <summary>
 	/// This ComImport class repeats the interface members with the same DispIds. Creating it with
 	/// new instantiates the COM class by this Guid.
 	/// </summary>

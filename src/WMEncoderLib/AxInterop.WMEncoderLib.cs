@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 namespace WMEncoderLib {
+    using WMEncPrivateTlb;
     
     
     /// <summary>

@@ -170,5 +170,17 @@ internal sealed partial class _IWMEncBasicEditEvents_EventProvider : _IWMEncBasi
         GetType ().GetMethod ("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke (this, null) ;
         GC.SuppressFinalize (this) ;
     }
+    
+    event _IWMEncBasicEditEvents_OnStateChangeEventHandler _IWMEncBasicEditEvents_Event.OnStateChange
+    {
+        add { add_OnStateChange (value) ; }
+        remove { remove_OnStateChange (value) ; }
+    }
+    
+    event _IWMEncBasicEditEvents_OnErrorEventHandler _IWMEncBasicEditEvents_Event.OnError
+    {
+        add { add_OnError (value) ; }
+        remove { remove_OnError (value) ; }
+    }
 } // end class _IWMEncBasicEditEvents_EventProvider
 } // Namespace

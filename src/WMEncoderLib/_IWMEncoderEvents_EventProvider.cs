@@ -714,5 +714,71 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
         GetType ().GetMethod ("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke (this, null) ;
         GC.SuppressFinalize (this) ;
     }
+    
+    event _IWMEncoderEvents_OnStateChangeEventHandler _IWMEncoderEvents_Event.OnStateChange
+    {
+        add { add_OnStateChange (value) ; }
+        remove { remove_OnStateChange (value) ; }
+    }
+    
+    event _IWMEncoderEvents_OnErrorEventHandler _IWMEncoderEvents_Event.OnError
+    {
+        add { add_OnError (value) ; }
+        remove { remove_OnError (value) ; }
+    }
+    
+    event _IWMEncoderEvents_OnArchiveStateChangeEventHandler _IWMEncoderEvents_Event.OnArchiveStateChange
+    {
+        add { add_OnArchiveStateChange (value) ; }
+        remove { remove_OnArchiveStateChange (value) ; }
+    }
+    
+    event _IWMEncoderEvents_OnConfigChangeEventHandler _IWMEncoderEvents_Event.OnConfigChange
+    {
+        add { add_OnConfigChange (value) ; }
+        remove { remove_OnConfigChange (value) ; }
+    }
+    
+    event _IWMEncoderEvents_OnClientConnectEventHandler _IWMEncoderEvents_Event.OnClientConnect
+    {
+        add { add_OnClientConnect (value) ; }
+        remove { remove_OnClientConnect (value) ; }
+    }
+    
+    event _IWMEncoderEvents_OnClientDisconnectEventHandler _IWMEncoderEvents_Event.OnClientDisconnect
+    {
+        add { add_OnClientDisconnect (value) ; }
+        remove { remove_OnClientDisconnect (value) ; }
+    }
+    
+    event _IWMEncoderEvents_OnSourceStateChangeEventHandler _IWMEncoderEvents_Event.OnSourceStateChange
+    {
+        add { add_OnSourceStateChange (value) ; }
+        remove { remove_OnSourceStateChange (value) ; }
+    }
+    
+    event _IWMEncoderEvents_OnDeviceControlStateChangeEventHandler _IWMEncoderEvents_Event.OnDeviceControlStateChange
+    {
+        add { add_OnDeviceControlStateChange (value) ; }
+        remove { remove_OnDeviceControlStateChange (value) ; }
+    }
+    
+    event _IWMEncoderEvents_OnIndexerStateChangeEventHandler _IWMEncoderEvents_Event.OnIndexerStateChange
+    {
+        add { add_OnIndexerStateChange (value) ; }
+        remove { remove_OnIndexerStateChange (value) ; }
+    }
+    
+    event _IWMEncoderEvents_OnAcquireCredentialsEventHandler _IWMEncoderEvents_Event.OnAcquireCredentials
+    {
+        add { add_OnAcquireCredentials (value) ; }
+        remove { remove_OnAcquireCredentials (value) ; }
+    }
+    
+    event _IWMEncoderEvents_OnClientDNSNameResolvedEventHandler _IWMEncoderEvents_Event.OnClientDNSNameResolved
+    {
+        add { add_OnClientDNSNameResolved (value) ; }
+        remove { remove_OnClientDNSNameResolved (value) ; }
+    }
 } // end class _IWMEncoderEvents_EventProvider
 } // Namespace
