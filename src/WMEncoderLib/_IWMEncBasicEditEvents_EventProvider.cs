@@ -171,6 +171,36 @@ internal sealed partial class _IWMEncBasicEditEvents_EventProvider : _IWMEncBasi
         GC.SuppressFinalize (this) ;
     }
     
+    /// <summary>
+    /// Unadvises every connection still held and releases the connection point; Dispose runs it
+    /// through reflection. Errors are swallowed, as a finalizer must.
+    /// </summary>
+    ~_IWMEncBasicEditEvents_EventProvider ()
+    {
+        System.Threading.Monitor.Enter (this) ;
+        try
+        {
+            if (m_ConnectionPoint != null)
+            {
+                var cEventSinkHelpers = m_aEventSinkHelpers.Count ;
+                for (var i = 0; i < cEventSinkHelpers; i++)
+                {
+                    var eh = (_IWMEncBasicEditEvents_SinkHelper)m_aEventSinkHelpers[i] ;
+                    m_ConnectionPoint.Unadvise (eh.m_dwCookie) ;
+                }
+                
+                Marshal.ReleaseComObject (m_ConnectionPoint) ;
+            }
+        }
+        catch (Exception)
+        {
+        }
+        finally
+        {
+            System.Threading.Monitor.Exit (this) ;
+        }
+    }
+    
     event _IWMEncBasicEditEvents_OnStateChangeEventHandler _IWMEncBasicEditEvents_Event.OnStateChange
     {
         add { add_OnStateChange (value) ; }

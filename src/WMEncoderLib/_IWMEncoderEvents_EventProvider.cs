@@ -715,6 +715,36 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
         GC.SuppressFinalize (this) ;
     }
     
+    /// <summary>
+    /// Unadvises every connection still held and releases the connection point; Dispose runs it
+    /// through reflection. Errors are swallowed, as a finalizer must.
+    /// </summary>
+    ~_IWMEncoderEvents_EventProvider ()
+    {
+        System.Threading.Monitor.Enter (this) ;
+        try
+        {
+            if (m_ConnectionPoint != null)
+            {
+                var cEventSinkHelpers = m_aEventSinkHelpers.Count ;
+                for (var i = 0; i < cEventSinkHelpers; i++)
+                {
+                    var eh = (_IWMEncoderEvents_SinkHelper)m_aEventSinkHelpers[i] ;
+                    m_ConnectionPoint.Unadvise (eh.m_dwCookie) ;
+                }
+                
+                Marshal.ReleaseComObject (m_ConnectionPoint) ;
+            }
+        }
+        catch (Exception)
+        {
+        }
+        finally
+        {
+            System.Threading.Monitor.Exit (this) ;
+        }
+    }
+    
     event _IWMEncoderEvents_OnStateChangeEventHandler _IWMEncoderEvents_Event.OnStateChange
     {
         add { add_OnStateChange (value) ; }
