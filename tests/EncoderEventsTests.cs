@@ -4,29 +4,14 @@ using WMEncoderLib;
 using WMEncPrivateTlb;
 using Xunit;
 
-public class EncoderEventsTests : IDisposable
+public class EncoderEventsTests
 {
     readonly EventSource encoder = new EventSource(typeof(_IWMEncoderEvents), typeof(_IWMEncoderAppEvents));
-    readonly List<IDisposable> providers = new List<IDisposable>();
-
-    // Under Mono a provider finalized at exit, still connected, reaches an already released point and
-    // ends the process: each test's providers are disposed after it.
-    T EventsOf<T>(EventSource source) where T : class
-    {
-        var events = ComEvents.For<T>(source);
-        providers.Add((IDisposable)events);
-        return events;
-    }
-
-    public void Dispose()
-    {
-        providers.ForEach(provider => provider.Dispose());
-    }
 
     [Fact]
     public void HandlersReceiveWhatTheEncoderFires()
     {
-        var events = EventsOf<_IWMEncoderEvents_Event>(encoder);
+        var events = ComEvents.For<_IWMEncoderEvents_Event>(encoder);
         var seen = new List<string>();
         events.OnStateChange += state => seen.Add("state " + (int)state);
         events.OnSourceStateChange += (state, type, index, name) => seen.Add("source " + (int)state + " " + type + " " + index + " " + name);
@@ -52,7 +37,7 @@ public class EncoderEventsTests : IDisposable
     [Fact]
     public void EachAddConnectsAndEachRemoveUndoesOneAdd()
     {
-        var events = EventsOf<_IWMEncoderEvents_Event>(encoder);
+        var events = ComEvents.For<_IWMEncoderEvents_Event>(encoder);
         var calls = 0;
         _IWMEncoderEvents_OnErrorEventHandler handler = error => calls++;
         events.OnError += handler;
@@ -75,23 +60,44 @@ public class EncoderEventsTests : IDisposable
     }
 
     [Fact]
-    public void DisposeUnadvisesEveryConnection()
+    public void DisposeUnadvisesEveryConnectionAndLeavesNothingToUndo()
     {
         var events = ComEvents.For<_IWMEncoderEvents_Event>(encoder);
-        events.OnError += error => { };
+        _IWMEncoderEvents_OnErrorEventHandler onError = error => { };
+        events.OnError += onError;
         events.OnStateChange += state => { };
         events.OnConfigChange += (code, text) => { };
 
         ((IDisposable)events).Dispose();
-
         Assert.Equal(0, encoder.SinkCount<_IWMEncoderEvents>());
+
+        // Under Mono a call through the released connection point ends the process.
+        ((IDisposable)events).Dispose();
+        events.OnError -= onError;
+        events.OnError += onError;
+        Assert.Equal(1, encoder.SinkCount<_IWMEncoderEvents>());
+    }
+
+    static void SubscribeAndDrop(EventSource source)
+    {
+        ComEvents.For<_IWMEncoderEvents_Event>(source).OnError += error => { };
+    }
+
+    [Fact]
+    public void AProviderDroppedWhileConnectedIsCollectedWithoutEndingTheProcess()
+    {
+        SubscribeAndDrop(encoder);
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+
+        Assert.Equal(1, encoder.SinkCount<_IWMEncoderEvents>());
     }
 
     [Fact]
     public void BasicEditEventsReachTheirHandlersAndEachRemovalUnadvisesItsOwn()
     {
         var basicEdit = new EventSource(typeof(_IWMEncBasicEditEvents));
-        var events = EventsOf<_IWMEncBasicEditEvents_Event>(basicEdit);
+        var events = ComEvents.For<_IWMEncBasicEditEvents_Event>(basicEdit);
         var seen = new List<string>();
         _IWMEncBasicEditEvents_OnStateChangeEventHandler onState = state => seen.Add("state " + (int)state);
         events.OnStateChange += onState;

@@ -160,6 +160,7 @@ internal sealed partial class _IWMEncBasicEditEvents_EventProvider : _IWMEncBasi
     public _IWMEncBasicEditEvents_EventProvider (object param0) 
     {
         m_ConnectionPointContainer = (IConnectionPointContainer)param0 ;
+        GC.SuppressFinalize (this) ;
     }
     
     /// <summary>
@@ -172,8 +173,10 @@ internal sealed partial class _IWMEncBasicEditEvents_EventProvider : _IWMEncBasi
     }
     
     /// <summary>
-    /// Unadvises every connection still held and releases the connection point; Dispose runs it
-    /// through reflection. Errors are swallowed, as a finalizer must.
+    /// Unadvises every connection still held, releases the connection point and forgets both, so a
+    /// second Dispose or a later remove finds nothing. Only Dispose runs it, through reflection: the
+    /// constructor keeps the collector from running it, as Mono may have released the connection
+    /// point's wrapper by then. Errors are swallowed.
     /// </summary>
     ~_IWMEncBasicEditEvents_EventProvider ()
     {
@@ -190,6 +193,8 @@ internal sealed partial class _IWMEncBasicEditEvents_EventProvider : _IWMEncBasi
                 }
                 
                 Marshal.ReleaseComObject (m_ConnectionPoint) ;
+                m_ConnectionPoint = null ;
+                m_aEventSinkHelpers = null ;
             }
         }
         catch (Exception)

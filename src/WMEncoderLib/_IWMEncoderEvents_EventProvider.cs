@@ -702,6 +702,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
     public _IWMEncoderEvents_EventProvider (object param0) 
     {
         m_ConnectionPointContainer = (IConnectionPointContainer)param0 ;
+        GC.SuppressFinalize (this) ;
     }
     
     /// <summary>
@@ -716,8 +717,10 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
     }
     
     /// <summary>
-    /// Unadvises every connection still held and releases the connection point; Dispose runs it
-    /// through reflection. Errors are swallowed, as a finalizer must.
+    /// Unadvises every connection still held, releases the connection point and forgets both, so a
+    /// second Dispose or a later remove finds nothing. Only Dispose runs it, through reflection: the
+    /// constructor keeps the collector from running it, as Mono may have released the connection
+    /// point's wrapper by then. Errors are swallowed.
     /// </summary>
     ~_IWMEncoderEvents_EventProvider ()
     {
@@ -734,6 +737,8 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
                 }
                 
                 Marshal.ReleaseComObject (m_ConnectionPoint) ;
+                m_ConnectionPoint = null ;
+                m_aEventSinkHelpers = null ;
             }
         }
         catch (Exception)

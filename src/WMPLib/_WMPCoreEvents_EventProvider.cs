@@ -2083,6 +2083,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
     public _WMPCoreEvents_EventProvider (object param0) 
     {
         m_ConnectionPointContainer = (IConnectionPointContainer)param0 ;
+        GC.SuppressFinalize (this) ;
     }
     
     public void Dispose()
@@ -2092,8 +2093,10 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
     }
     
     /// <summary>
-    /// Unadvises every connection still held and releases the connection point; Dispose runs it
-    /// through reflection. Errors are swallowed, as a finalizer must.
+    /// Unadvises every connection still held, releases the connection point and forgets both, so a
+    /// second Dispose or a later remove finds nothing. Only Dispose runs it, through reflection: the
+    /// constructor keeps the collector from running it, as Mono may have released the connection
+    /// point's wrapper by then. Errors are swallowed.
     /// </summary>
     ~_WMPCoreEvents_EventProvider ()
     {
@@ -2110,6 +2113,8 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
                 }
                 
                 Marshal.ReleaseComObject (m_ConnectionPoint) ;
+                m_ConnectionPoint = null ;
+                m_aEventSinkHelpers = null ;
             }
         }
         catch (Exception)
