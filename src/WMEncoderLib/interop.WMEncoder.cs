@@ -8,13 +8,9 @@ namespace WMEncoderLib {
     using System.Runtime.InteropServices;
     
     
-    /// <summary>
-    /// 4160 is 64 plus 4096, the FDual and FDispatchable flags, the same pair that IWMEncTC spells
-    /// out by name.
-    /// </summary>
     [ComImport()]
     [Guid("632B60A0-BBC6-11D2-A329-006097C4E476")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMDRMAttributes {
 
         /// <summary>
@@ -77,7 +73,7 @@ namespace WMEncPrivateTlb {
     
     [ComImport()]
     [Guid("632B6079-BBC6-11D2-A329-006097C4E476")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface IWMEncAudienceCollection : System.Collections.IEnumerable
     {
@@ -88,12 +84,12 @@ namespace WMEncPrivateTlb {
         int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] get; }
         
         /// <summary>
-        /// DispId -4 is the standard new-enum id, and TypeLibFunc(1) marks it restricted. The
+        /// DispId -4 is the standard new-enum id, here marked restricted. The
         /// custom marshaler wraps the COM enumerator as an IEnumerator, so foreach works on the
         /// collection.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshale" +
             "r, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11" +
@@ -119,7 +115,7 @@ namespace WMEncPrivateTlb {
     
     [ComImport()]
     [Guid("632B6088-BBC6-11D2-A329-006097C4E476")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMEncAudience
     {
         [DispId(371)]
@@ -158,7 +154,7 @@ namespace WMEncPrivateTlb {
     
     [ComImport()]
     [Guid("5404310B-F287-47FA-8298-A8E92887FF69")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IWMEncPrivateProfile
     {
         [DispId(90002)]
