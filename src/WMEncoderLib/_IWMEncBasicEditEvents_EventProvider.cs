@@ -26,7 +26,7 @@ internal sealed partial class _IWMEncBasicEditEvents_EventProvider : _IWMEncBasi
         // Interface id of the basic-edit event source interface, in Guid byte order.
         var tmpGuid = new System.Guid (new byte[] { 204,243,90,171,71,147,193,77,146,227,185,101,55,184,196,70 } ) ;
         m_ConnectionPointContainer.FindConnectionPoint (ref tmpGuid, out pConnectionPoint) ;
-        m_ConnectionPoint = (IConnectionPoint)pConnectionPoint ;
+        m_ConnectionPoint = pConnectionPoint ;
         m_aEventSinkHelpers = new ArrayList () ;
     }
     
@@ -42,8 +42,7 @@ internal sealed partial class _IWMEncBasicEditEvents_EventProvider : _IWMEncBasi
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncBasicEditEvents_SinkHelper) ;
-            eh = new _IWMEncBasicEditEvents_SinkHelper () ;
+            var eh = new _IWMEncBasicEditEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             // If Advise throws, the helper is not added to the list.
@@ -108,8 +107,7 @@ internal sealed partial class _IWMEncBasicEditEvents_EventProvider : _IWMEncBasi
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncBasicEditEvents_SinkHelper) ;
-            eh = new _IWMEncBasicEditEvents_SinkHelper () ;
+            var eh = new _IWMEncBasicEditEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;

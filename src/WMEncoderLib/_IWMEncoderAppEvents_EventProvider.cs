@@ -18,7 +18,7 @@ internal sealed partial class _IWMEncoderAppEvents_EventProvider : _IWMEncoderAp
         // Interface id of the application event source interface, in Guid byte order.
         var tmpGuid = new System.Guid (new byte[] { 201,236,184,50,1,41,211,17,143,184,0,192,79,97,9,183 } ) ;
         m_ConnectionPointContainer.FindConnectionPoint (ref tmpGuid, out pConnectionPoint) ;
-        m_ConnectionPoint = (IConnectionPoint)pConnectionPoint ;
+        m_ConnectionPoint = pConnectionPoint ;
         m_aEventSinkHelpers = new ArrayList () ;
     }
     

@@ -36,7 +36,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
         // If the container has no such connection point, the out value stays null and the Advise
         // call that follows fails.
         m_ConnectionPointContainer.FindConnectionPoint (ref tmpGuid, out pConnectionPoint) ;
-        m_ConnectionPoint = (IConnectionPoint)pConnectionPoint ;
+        m_ConnectionPoint = pConnectionPoint ;
         // The list is recreated here because the last remove sets it to null.
         m_aEventSinkHelpers = new ArrayList () ;
     }
@@ -55,8 +55,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncoderEvents_SinkHelper) ;
-            eh = new _IWMEncoderEvents_SinkHelper () ;
+            var eh = new _IWMEncoderEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             // Advise runs before the delegate is stored. If Advise throws, the helper is never
@@ -133,8 +132,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncoderEvents_SinkHelper) ;
-            eh = new _IWMEncoderEvents_SinkHelper () ;
+            var eh = new _IWMEncoderEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -190,8 +188,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncoderEvents_SinkHelper) ;
-            eh = new _IWMEncoderEvents_SinkHelper () ;
+            var eh = new _IWMEncoderEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -247,8 +244,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncoderEvents_SinkHelper) ;
-            eh = new _IWMEncoderEvents_SinkHelper () ;
+            var eh = new _IWMEncoderEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -304,8 +300,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncoderEvents_SinkHelper) ;
-            eh = new _IWMEncoderEvents_SinkHelper () ;
+            var eh = new _IWMEncoderEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -361,8 +356,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncoderEvents_SinkHelper) ;
-            eh = new _IWMEncoderEvents_SinkHelper () ;
+            var eh = new _IWMEncoderEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -418,8 +412,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncoderEvents_SinkHelper) ;
-            eh = new _IWMEncoderEvents_SinkHelper () ;
+            var eh = new _IWMEncoderEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -475,8 +468,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncoderEvents_SinkHelper) ;
-            eh = new _IWMEncoderEvents_SinkHelper () ;
+            var eh = new _IWMEncoderEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -532,8 +524,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncoderEvents_SinkHelper) ;
-            eh = new _IWMEncoderEvents_SinkHelper () ;
+            var eh = new _IWMEncoderEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -589,8 +580,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncoderEvents_SinkHelper) ;
-            eh = new _IWMEncoderEvents_SinkHelper () ;
+            var eh = new _IWMEncoderEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -646,8 +636,7 @@ internal sealed partial class _IWMEncoderEvents_EventProvider : _IWMEncoderEvent
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_IWMEncoderEvents_SinkHelper) ;
-            eh = new _IWMEncoderEvents_SinkHelper () ;
+            var eh = new _IWMEncoderEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;

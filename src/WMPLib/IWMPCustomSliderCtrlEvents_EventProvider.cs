@@ -24,7 +24,7 @@ internal sealed partial class IWMPCustomSliderCtrlEvents_EventProvider : IWMPCus
         IConnectionPoint pConnectionPoint = null ;
         var tmpGuid = typeof (IWMPCustomSliderCtrlEvents).GUID ;
         m_ConnectionPointContainer.FindConnectionPoint (ref tmpGuid, out pConnectionPoint) ;
-        m_ConnectionPoint = (IConnectionPoint)pConnectionPoint ;
+        m_ConnectionPoint = pConnectionPoint ;
         m_aEventSinkHelpers = new ArrayList () ;
     }
     
@@ -36,8 +36,7 @@ internal sealed partial class IWMPCustomSliderCtrlEvents_EventProvider : IWMPCus
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(IWMPCustomSliderCtrlEvents_SinkHelper) ;
-            eh = new IWMPCustomSliderCtrlEvents_SinkHelper () ;
+            var eh = new IWMPCustomSliderCtrlEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -93,8 +92,7 @@ internal sealed partial class IWMPCustomSliderCtrlEvents_EventProvider : IWMPCus
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(IWMPCustomSliderCtrlEvents_SinkHelper) ;
-            eh = new IWMPCustomSliderCtrlEvents_SinkHelper () ;
+            var eh = new IWMPCustomSliderCtrlEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -150,8 +148,7 @@ internal sealed partial class IWMPCustomSliderCtrlEvents_EventProvider : IWMPCus
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(IWMPCustomSliderCtrlEvents_SinkHelper) ;
-            eh = new IWMPCustomSliderCtrlEvents_SinkHelper () ;
+            var eh = new IWMPCustomSliderCtrlEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;

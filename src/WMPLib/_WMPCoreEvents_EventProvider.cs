@@ -24,7 +24,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
         IConnectionPoint pConnectionPoint = null ;
         var tmpGuid = typeof (_WMPCoreEvents).GUID ;
         m_ConnectionPointContainer.FindConnectionPoint (ref tmpGuid, out pConnectionPoint) ;
-        m_ConnectionPoint = (IConnectionPoint)pConnectionPoint ;
+        m_ConnectionPoint = pConnectionPoint ;
         m_aEventSinkHelpers = new ArrayList () ;
     }
     
@@ -36,8 +36,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -93,8 +92,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -150,8 +148,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -207,8 +204,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -264,8 +260,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -321,8 +316,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -378,8 +372,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -435,8 +428,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -492,8 +484,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -549,8 +540,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -606,8 +596,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -663,8 +652,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -720,8 +708,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -777,8 +764,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -834,8 +820,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -891,8 +876,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -948,8 +932,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1005,8 +988,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1062,8 +1044,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1119,8 +1100,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1176,8 +1156,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1233,8 +1212,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1290,8 +1268,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1347,8 +1324,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1404,8 +1380,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1461,8 +1436,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1518,8 +1492,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1575,8 +1548,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1632,8 +1604,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1689,8 +1660,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1746,8 +1716,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1803,8 +1772,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1860,8 +1828,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1917,8 +1884,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -1974,8 +1940,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
@@ -2031,8 +1996,7 @@ internal sealed partial class _WMPCoreEvents_EventProvider : _WMPCoreEvents_Even
             if (m_ConnectionPoint == null)
                 Init () ;
             
-            var eh = default(_WMPCoreEvents_SinkHelper) ;
-            eh = new _WMPCoreEvents_SinkHelper () ;
+            var eh = new _WMPCoreEvents_SinkHelper () ;
             
             var cookie = default(int) ;
             m_ConnectionPoint.Advise (eh, out cookie) ;
