@@ -1,4 +1,3 @@
-using Microsoft.Win32;
 #pragma warning disable 1591
 
 namespace AxWMPLib

@@ -1,8 +1,6 @@
 using System;
-using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using Microsoft.Win32;
 #pragma warning disable 1591
 
 namespace TCPILib

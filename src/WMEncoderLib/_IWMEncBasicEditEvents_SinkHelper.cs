@@ -1,5 +1,4 @@
 using System.Runtime.InteropServices;
-using WMEncoderLib;
 
 namespace WMEncoderLib
 {[TypeLibType(TypeLibTypeFlags.FHidden)]

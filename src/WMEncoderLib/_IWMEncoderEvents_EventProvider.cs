@@ -3,7 +3,6 @@ using System.Runtime.InteropServices.ComTypes;
 using System.Collections;
 using System.Reflection;
 using System;
-using WMEncoderLib;
                         
 namespace WMEncoderLib
 {

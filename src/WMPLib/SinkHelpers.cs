@@ -2,7 +2,6 @@ namespace WMPLib
 {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
-    using System.Windows.Forms;
 
     /// <summary>
     /// Sink object for the player's slider events. ClassInterfaceType.None means COM callers see
