@@ -19,26 +19,26 @@ namespace TCPILib
 		/// object.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
-		void SetSpeedup(double __MIDL_0011);
+		void SetSpeedup(double speedup);
 		/// <summary>
 		/// Results come back through the ref parameter rather than a return value, so the caller
 		/// passes a variable to be filled.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
-		void GetActualSpeedup(ref double __MIDL_0012);
+		void GetActualSpeedup(ref double speedup);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
-		void GetTargetSpeedup(ref double __MIDL_0013);
+		void GetTargetSpeedup(ref double speedup);
 		/// <summary>
 		/// The switch is an int rather than a bool, so the value reaches COM exactly as passed.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
-		void PauseRemoveOn(int __MIDL_0014);
+		void PauseRemoveOn(int on);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
-		void IsPauseRemoveOn(ref int __MIDL_0015);
+		void IsPauseRemoveOn(ref int on);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
-		void SetLogResultPath([MarshalAs(UnmanagedType.BStr)] string __MIDL_0016);
+		void SetLogResultPath([MarshalAs(UnmanagedType.BStr)] string path);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
-		void GetLogResultPath([MarshalAs(UnmanagedType.BStr)] ref string __MIDL_0017);
+		void GetLogResultPath([MarshalAs(UnmanagedType.BStr)] ref string path);
 	}
 	
 	/// <summary>
@@ -59,19 +59,19 @@ namespace TCPILib
 	public class TcpiObjClass : IWMEncTC, TcpiObj
 	{
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(1)]
-		public extern virtual void SetSpeedup(double __MIDL_0011);
+		public extern virtual void SetSpeedup(double speedup);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
-		public extern virtual void GetActualSpeedup(ref double __MIDL_0012);
+		public extern virtual void GetActualSpeedup(ref double speedup);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(3)]
-		public extern virtual void GetTargetSpeedup(ref double __MIDL_0013);
+		public extern virtual void GetTargetSpeedup(ref double speedup);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(4)]
-		public extern virtual void PauseRemoveOn(int __MIDL_0014);
+		public extern virtual void PauseRemoveOn(int on);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(5)]
-		public extern virtual void IsPauseRemoveOn(ref int __MIDL_0015);
+		public extern virtual void IsPauseRemoveOn(ref int on);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
-		public extern virtual void SetLogResultPath([MarshalAs(UnmanagedType.BStr)] string __MIDL_0016);
+		public extern virtual void SetLogResultPath([MarshalAs(UnmanagedType.BStr)] string path);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(7)]
-		public extern virtual void GetLogResultPath([MarshalAs(UnmanagedType.BStr)] ref string __MIDL_0017);
+		public extern virtual void GetLogResultPath([MarshalAs(UnmanagedType.BStr)] ref string path);
 	}
 }
 #pragma warning restore 1591
